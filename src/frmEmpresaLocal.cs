@@ -1,0 +1,65 @@
+using Comun;
+using MetroFramework.Controls;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Windows.Forms;
+using VentasLogica;
+
+namespace MelreVio
+{
+    public partial class frmEmpresaLocal : frmDialog
+    {
+        public frmEmpresaLocal()
+        {
+            InitializeComponent();
+        }
+
+        private void frmEmpresaLocal_Load(object sender, EventArgs e)
+        {
+            ReadAllSettings();
+        }
+
+        private void ReadAllSettings()
+        {
+            try
+            {
+                DataTable mdtbValores = new DataTable();
+                mdtbValores.Columns.Add("Key", typeof(string));
+                mdtbValores.Columns.Add("Value", typeof(string));
+
+                List<clsEmpresa> mlstEntity = new List<clsEmpresa>();
+                mlstEntity = clsEmpresa.funSelectEmpresas();
+                mcbEmpresa.DataSource = mlstEntity.ToArray();
+                // Both members are bound by name and must match clsEmpresa property names.
+                mcbEmpresa.DisplayMember = "EMP_NOMBRE_COMERCIAL";
+                mcbEmpresa.ValueMember = "EMP_CODIGO";
+            }
+            catch (ConfigurationErrorsException)
+            {
+                MessageBox.Show("Error reading app settings");
+            }
+        }
+
+        private void btnActualizar_Click(object sender, EventArgs e)
+        {
+            clsConfig mclsConfig = new clsConfig();
+            // Assumes a company is selected; SelectedValue holds the EMP_CODIGO of the chosen
+            // item.
+            if (!mclsConfig.funActualizarCodigo(mcbEmpresa.SelectedValue.ToString()))
+            {
+                funMensajeError("Revise el contenido del archivo Config.xml");
+            }
+            // The dialog closes with OK even when the code could not be saved, so callers cannot
+            // tell from the result whether the file changed.
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btnCerrar_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
