@@ -32,7 +32,7 @@ namespace MelreVio
                 }
                 else
                 {
-                    strCarpetaImagenes += @"\IMAGENES\";
+                    strCarpetaImagenes = Path.Combine(strCarpetaImagenes, "IMAGENES") + Path.DirectorySeparatorChar;
                     nCtrl = 1;
                 }
             }
