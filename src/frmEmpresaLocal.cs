@@ -45,8 +45,12 @@ namespace MelreVio
         private void btnActualizar_Click(object sender, EventArgs e)
         {
             clsConfig mclsConfig = new clsConfig();
-            // Assumes a company is selected; SelectedValue holds the EMP_CODIGO of the chosen
-            // item.
+            // SelectedValue holds the EMP_CODIGO of the chosen item, null when none is chosen.
+            if (mcbEmpresa.SelectedValue == null)
+            {
+                funMensajeError("Seleccione una empresa");
+                return;
+            }
             if (!mclsConfig.funActualizarCodigo(mcbEmpresa.SelectedValue.ToString()))
             {
                 funMensajeError("Revise el contenido del archivo Config.xml");

@@ -23,10 +23,10 @@ namespace MelreVio
             int nCtrl = 0;
             while (nCtrl == 0)
             {
-                // Climbs one level per pass while the parent path contains "bin" anywhere;
+                // Climbs one level per pass while the parent path has a folder named "bin";
                 // C:\App\bin\Debug yields C:\App\IMAGENES\.
                 strCarpetaImagenes = Path.GetDirectoryName(strCarpeta);
-                if (strCarpetaImagenes.Contains("bin"))
+                if (strCarpetaImagenes.Split(Path.DirectorySeparatorChar).Contains("bin"))
                 {
                     strCarpeta = strCarpetaImagenes;                    
                 }

@@ -41,6 +41,15 @@ namespace MelreVio.Tests
                 string[] mlstCodigos = mfrmEmpresa.mcbEmpresa.Items.Cast<clsEmpresa>().Select(mclsEmpresa => mclsEmpresa.EMP_CODIGO).ToArray();
                 Assert.Contains("PRB1", mlstCodigos);
                 Assert.Contains("PRB2", mlstCodigos);
+                // With no company chosen, Actualizar shows an error (closed here by the timer) and writes nothing.
+                mfrmEmpresa.mcbEmpresa.SelectedIndex = -1;
+                Timer mtmrCerrar = new Timer { Interval = 200 };
+                mtmrCerrar.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(mfrmAbierto => mfrmAbierto != mfrmEmpresa).ToList().ForEach(mfrmAbierto => mfrmAbierto.Close());
+                mtmrCerrar.Start();
+                ((Button)mfrmEmpresa.Controls.Find("btnActualizar", true)[0]).PerformClick();
+                mtmrCerrar.Stop();
+                Assert.False(mfrmEmpresa.IsDisposed);
+                Assert.Equal(strOriginal, File.ReadAllText(strArchivo));
                 mfrmEmpresa.mcbEmpresa.SelectedIndex = Array.IndexOf(mlstCodigos, "PRB2");
                 ((Button)mfrmEmpresa.Controls.Find("btnActualizar", true)[0]).PerformClick();
                 Assert.Equal(DialogResult.OK, mfrmEmpresa.DialogResult);
