@@ -3,7 +3,6 @@ using MetroFramework.Controls;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Data;
 using System.Windows.Forms;
 using VentasLogica;
 
@@ -25,12 +24,7 @@ namespace MelreVio
         {
             try
             {
-                DataTable mdtbValores = new DataTable();
-                mdtbValores.Columns.Add("Key", typeof(string));
-                mdtbValores.Columns.Add("Value", typeof(string));
-
-                List<clsEmpresa> mlstEntity = new List<clsEmpresa>();
-                mlstEntity = clsEmpresa.funSelectEmpresas();
+                List<clsEmpresa> mlstEntity = clsEmpresa.funSelectEmpresas();
                 mcbEmpresa.DataSource = mlstEntity.ToArray();
                 // Both members are bound by name and must match clsEmpresa property names.
                 mcbEmpresa.DisplayMember = "EMP_NOMBRE_COMERCIAL";
