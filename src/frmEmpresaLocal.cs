@@ -17,10 +17,10 @@ namespace MelreVio
 
         private void frmEmpresaLocal_Load(object sender, EventArgs e)
         {
-            ReadAllSettings();
+            funCargarEmpresas();
         }
 
-        private void ReadAllSettings()
+        private void funCargarEmpresas()
         {
             try
             {
